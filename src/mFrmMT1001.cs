@@ -232,6 +232,322 @@ namespace MT1001A
         private Label _lbl顧客名カルテ;
         private Button _cmd検索;
 
+        //メモ: 以下のプロシージャは Windows フォーム デザイナで必要です。
+        [System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this._CntHP = new cntHaedPanel.cntHeadPanel();
+            this._CntFP = new cntFkeyPanel.cntFkeyPanel();
+            this._Tab顧客 = new System.Windows.Forms.TabControl();
+            this._tabメイン = new System.Windows.Forms.TabPage();
+            this._tab属性 = new System.Windows.Forms.TabPage();
+            this._tab売掛 = new System.Windows.Forms.TabPage();
+            this._tabその他 = new System.Windows.Forms.TabPage();
+            this._Tabカルテ = new System.Windows.Forms.TabPage();
+            this._lbl顧客名カルテ = new System.Windows.Forms.Label();
+            this._txt顧客名カルテ = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE1 = new System.Windows.Forms.Label();
+            this._txtKARUTE1 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE2 = new System.Windows.Forms.Label();
+            this._txtKARUTE2 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE3 = new System.Windows.Forms.Label();
+            this._txtKARUTE3 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE4 = new System.Windows.Forms.Label();
+            this._txtKARUTE4 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE5 = new System.Windows.Forms.Label();
+            this._txtKARUTE5 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE6 = new System.Windows.Forms.Label();
+            this._txtKARUTE6 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE7 = new System.Windows.Forms.Label();
+            this._txtKARUTE7 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE8 = new System.Windows.Forms.Label();
+            this._txtKARUTE8 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE9 = new System.Windows.Forms.Label();
+            this._txtKARUTE9 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE10 = new System.Windows.Forms.Label();
+            this._txtKARUTE10 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE11 = new System.Windows.Forms.Label();
+            this._txtKARUTE11 = new NnsTextBox.NnsTextBox();
+            this._lblKARUTE12 = new System.Windows.Forms.Label();
+            this._txtKARUTE12 = new NnsTextBox.NnsTextBox();
+            this._Tab顧客.SuspendLayout();
+            this._Tabカルテ.SuspendLayout();
+            this.SuspendLayout();
+            //
+            //CntHP
+            //
+            this._CntHP.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._CntHP.Dock = System.Windows.Forms.DockStyle.Top;
+            this._CntHP.Name = "CntHP";
+            this._CntHP.Size = new System.Drawing.Size(800, 40);
+            //
+            //CntFP
+            //
+            this._CntFP.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this._CntFP.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this._CntFP.Name = "CntFP";
+            this._CntFP.Size = new System.Drawing.Size(800, 50);
+            //
+            //Tab顧客
+            //
+            this._Tab顧客.Controls.Add(this._tabメイン);
+            this._Tab顧客.Controls.Add(this._tab属性);
+            this._Tab顧客.Controls.Add(this._tab売掛);
+            this._Tab顧客.Controls.Add(this._tabその他);
+            this._Tab顧客.Controls.Add(this._Tabカルテ);
+            this._Tab顧客.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._Tab顧客.Name = "Tab顧客";
+            this._Tab顧客.SelectedIndex = 0;
+            this._Tab顧客.TabIndex = 0;
+            //
+            //tabメイン
+            //
+            this._tabメイン.Name = "tabメイン";
+            this._tabメイン.Text = "メイン";
+            //
+            //tab属性
+            //
+            this._tab属性.Name = "tab属性";
+            this._tab属性.Text = "属性";
+            //
+            //tab売掛
+            //
+            this._tab売掛.Name = "tab売掛";
+            this._tab売掛.Text = "売掛";
+            //
+            //tabその他
+            //
+            this._tabその他.Name = "tabその他";
+            this._tabその他.Text = "その他";
+            //
+            //Tabカルテ
+            //
+            this._Tabカルテ.Controls.Add(this._lbl顧客名カルテ);
+            this._Tabカルテ.Controls.Add(this._txt顧客名カルテ);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE1);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE1);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE2);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE2);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE3);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE3);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE4);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE4);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE5);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE5);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE6);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE6);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE7);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE7);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE8);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE8);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE9);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE9);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE10);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE10);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE11);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE11);
+            this._Tabカルテ.Controls.Add(this._lblKARUTE12);
+            this._Tabカルテ.Controls.Add(this._txtKARUTE12);
+            this._Tabカルテ.Name = "Tabカルテ";
+            this._Tabカルテ.Text = "カルテ";
+            //
+            //lbl顧客名カルテ
+            //
+            this._lbl顧客名カルテ.Location = new System.Drawing.Point(20, 15);
+            this._lbl顧客名カルテ.Name = "lbl顧客名カルテ";
+            this._lbl顧客名カルテ.Size = new System.Drawing.Size(110, 19);
+            this._lbl顧客名カルテ.Text = "顧客名";
+            //
+            //txt顧客名カルテ
+            //
+            this._txt顧客名カルテ.Location = new System.Drawing.Point(140, 15);
+            this._txt顧客名カルテ.Name = "txt顧客名カルテ";
+            this._txt顧客名カルテ.Size = new System.Drawing.Size(400, 19);
+            this._txt顧客名カルテ.TabIndex = 0;
+            //
+            //lblKARUTE1
+            //
+            this._lblKARUTE1.Location = new System.Drawing.Point(20, 43);
+            this._lblKARUTE1.Name = "lblKARUTE1";
+            this._lblKARUTE1.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE1.Text = "カルテ1";
+            //
+            //txtKARUTE1
+            //
+            this._txtKARUTE1.Location = new System.Drawing.Point(140, 43);
+            this._txtKARUTE1.Name = "txtKARUTE1";
+            this._txtKARUTE1.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE1.TabIndex = 1;
+            //
+            //lblKARUTE2
+            //
+            this._lblKARUTE2.Location = new System.Drawing.Point(20, 71);
+            this._lblKARUTE2.Name = "lblKARUTE2";
+            this._lblKARUTE2.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE2.Text = "カルテ2";
+            //
+            //txtKARUTE2
+            //
+            this._txtKARUTE2.Location = new System.Drawing.Point(140, 71);
+            this._txtKARUTE2.Name = "txtKARUTE2";
+            this._txtKARUTE2.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE2.TabIndex = 2;
+            //
+            //lblKARUTE3
+            //
+            this._lblKARUTE3.Location = new System.Drawing.Point(20, 99);
+            this._lblKARUTE3.Name = "lblKARUTE3";
+            this._lblKARUTE3.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE3.Text = "カルテ3";
+            //
+            //txtKARUTE3
+            //
+            this._txtKARUTE3.Location = new System.Drawing.Point(140, 99);
+            this._txtKARUTE3.Name = "txtKARUTE3";
+            this._txtKARUTE3.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE3.TabIndex = 3;
+            //
+            //lblKARUTE4
+            //
+            this._lblKARUTE4.Location = new System.Drawing.Point(20, 127);
+            this._lblKARUTE4.Name = "lblKARUTE4";
+            this._lblKARUTE4.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE4.Text = "カルテ4";
+            //
+            //txtKARUTE4
+            //
+            this._txtKARUTE4.Location = new System.Drawing.Point(140, 127);
+            this._txtKARUTE4.Name = "txtKARUTE4";
+            this._txtKARUTE4.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE4.TabIndex = 4;
+            //
+            //lblKARUTE5
+            //
+            this._lblKARUTE5.Location = new System.Drawing.Point(20, 155);
+            this._lblKARUTE5.Name = "lblKARUTE5";
+            this._lblKARUTE5.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE5.Text = "カルテ5";
+            //
+            //txtKARUTE5
+            //
+            this._txtKARUTE5.Location = new System.Drawing.Point(140, 155);
+            this._txtKARUTE5.Name = "txtKARUTE5";
+            this._txtKARUTE5.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE5.TabIndex = 5;
+            //
+            //lblKARUTE6
+            //
+            this._lblKARUTE6.Location = new System.Drawing.Point(20, 183);
+            this._lblKARUTE6.Name = "lblKARUTE6";
+            this._lblKARUTE6.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE6.Text = "カルテ6";
+            //
+            //txtKARUTE6
+            //
+            this._txtKARUTE6.Location = new System.Drawing.Point(140, 183);
+            this._txtKARUTE6.Name = "txtKARUTE6";
+            this._txtKARUTE6.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE6.TabIndex = 6;
+            //
+            //lblKARUTE7
+            //
+            this._lblKARUTE7.Location = new System.Drawing.Point(20, 211);
+            this._lblKARUTE7.Name = "lblKARUTE7";
+            this._lblKARUTE7.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE7.Text = "カルテ7";
+            //
+            //txtKARUTE7
+            //
+            this._txtKARUTE7.Location = new System.Drawing.Point(140, 211);
+            this._txtKARUTE7.Name = "txtKARUTE7";
+            this._txtKARUTE7.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE7.TabIndex = 7;
+            //
+            //lblKARUTE8
+            //
+            this._lblKARUTE8.Location = new System.Drawing.Point(20, 239);
+            this._lblKARUTE8.Name = "lblKARUTE8";
+            this._lblKARUTE8.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE8.Text = "カルテ8";
+            //
+            //txtKARUTE8
+            //
+            this._txtKARUTE8.Location = new System.Drawing.Point(140, 239);
+            this._txtKARUTE8.Name = "txtKARUTE8";
+            this._txtKARUTE8.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE8.TabIndex = 8;
+            //
+            //lblKARUTE9
+            //
+            this._lblKARUTE9.Location = new System.Drawing.Point(20, 267);
+            this._lblKARUTE9.Name = "lblKARUTE9";
+            this._lblKARUTE9.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE9.Text = "カルテ9";
+            //
+            //txtKARUTE9
+            //
+            this._txtKARUTE9.Location = new System.Drawing.Point(140, 267);
+            this._txtKARUTE9.Name = "txtKARUTE9";
+            this._txtKARUTE9.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE9.TabIndex = 9;
+            //
+            //lblKARUTE10
+            //
+            this._lblKARUTE10.Location = new System.Drawing.Point(20, 295);
+            this._lblKARUTE10.Name = "lblKARUTE10";
+            this._lblKARUTE10.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE10.Text = "カルテ10";
+            //
+            //txtKARUTE10
+            //
+            this._txtKARUTE10.Location = new System.Drawing.Point(140, 295);
+            this._txtKARUTE10.Name = "txtKARUTE10";
+            this._txtKARUTE10.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE10.TabIndex = 10;
+            //
+            //lblKARUTE11
+            //
+            this._lblKARUTE11.Location = new System.Drawing.Point(20, 323);
+            this._lblKARUTE11.Name = "lblKARUTE11";
+            this._lblKARUTE11.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE11.Text = "カルテ11";
+            //
+            //txtKARUTE11
+            //
+            this._txtKARUTE11.Location = new System.Drawing.Point(140, 323);
+            this._txtKARUTE11.Name = "txtKARUTE11";
+            this._txtKARUTE11.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE11.TabIndex = 11;
+            //
+            //lblKARUTE12
+            //
+            this._lblKARUTE12.Location = new System.Drawing.Point(20, 351);
+            this._lblKARUTE12.Name = "lblKARUTE12";
+            this._lblKARUTE12.Size = new System.Drawing.Size(110, 19);
+            this._lblKARUTE12.Text = "カルテ12";
+            //
+            //txtKARUTE12
+            //
+            this._txtKARUTE12.Location = new System.Drawing.Point(140, 351);
+            this._txtKARUTE12.Name = "txtKARUTE12";
+            this._txtKARUTE12.Size = new System.Drawing.Size(400, 19);
+            this._txtKARUTE12.TabIndex = 12;
+            //
+            //mFrmMT1001
+            //
+            this.ClientSize = new System.Drawing.Size(800, 560);
+            this.Controls.Add(this._Tab顧客);
+            this.Controls.Add(this._CntFP);
+            this.Controls.Add(this._CntHP);
+            this.Name = "mFrmMT1001";
+            this.Text = "顧客マスタメンテ";
+            this._Tab顧客.ResumeLayout(false);
+            this._Tabカルテ.ResumeLayout(false);
+            this._Tabカルテ.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+
         #endregion
 
         /// <summary>

@@ -11,104 +11,96 @@ namespace MT1001A
 {
 	public partial class mFrmMT1001 : System.Windows.Forms.Form
 	{
-		private 項目[] mudt項目Data;
-		public bool[] mbln有効;
-		private string mstr画面定義_File;
-		private string mstrXml画面定義_File;
-		private System.Text.Encoding Shift_JIS;
-		public XmlData mXml画面定義;
-		private XmlSerializer serializer;
-		private int mintLastFieldOfKARUTE;
-		private NnsTextBox.NnsTextBox txtKARUTE12 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE12 { get { return _txtKARUTE12; } set { _txtKARUTE12 = value; } }
 
 		internal virtual Label lblKARUTE12
 		{
-			get;
-			set;
+			get { return _lblKARUTE12; }
+			set { _lblKARUTE12 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE11 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE11 { get { return _txtKARUTE11; } set { _txtKARUTE11 = value; } }
 
 		internal virtual Label lblKARUTE11
 		{
-			get;
-			set;
+			get { return _lblKARUTE11; }
+			set { _lblKARUTE11 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE10 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE10 { get { return _txtKARUTE10; } set { _txtKARUTE10 = value; } }
 
 		internal virtual Label lblKARUTE10
 		{
-			get;
-			set;
+			get { return _lblKARUTE10; }
+			set { _lblKARUTE10 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE9 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE9 { get { return _txtKARUTE9; } set { _txtKARUTE9 = value; } }
 
 		internal virtual Label lblKARUTE9
 		{
-			get;
-			set;
+			get { return _lblKARUTE9; }
+			set { _lblKARUTE9 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE8 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE8 { get { return _txtKARUTE8; } set { _txtKARUTE8 = value; } }
 
 		internal virtual Label lblKARUTE8
 		{
-			get;
-			set;
+			get { return _lblKARUTE8; }
+			set { _lblKARUTE8 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE7 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE7 { get { return _txtKARUTE7; } set { _txtKARUTE7 = value; } }
 
 		internal virtual Label lblKARUTE7
 		{
-			get;
-			set;
+			get { return _lblKARUTE7; }
+			set { _lblKARUTE7 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE6 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE6 { get { return _txtKARUTE6; } set { _txtKARUTE6 = value; } }
 
 		internal virtual Label lblKARUTE6
 		{
-			get;
-			set;
+			get { return _lblKARUTE6; }
+			set { _lblKARUTE6 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE5 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE5 { get { return _txtKARUTE5; } set { _txtKARUTE5 = value; } }
 
 		internal virtual Label lblKARUTE5
 		{
-			get;
-			set;
+			get { return _lblKARUTE5; }
+			set { _lblKARUTE5 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE4 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE4 { get { return _txtKARUTE4; } set { _txtKARUTE4 = value; } }
 
 		internal virtual Label lblKARUTE4
 		{
-			get;
-			set;
+			get { return _lblKARUTE4; }
+			set { _lblKARUTE4 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE3 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE3 { get { return _txtKARUTE3; } set { _txtKARUTE3 = value; } }
 
 		internal virtual Label lblKARUTE3
 		{
-			get;
-			set;
+			get { return _lblKARUTE3; }
+			set { _lblKARUTE3 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE2 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE2 { get { return _txtKARUTE2; } set { _txtKARUTE2 = value; } }
 
 		internal virtual Label lblKARUTE2
 		{
-			get;
-			set;
+			get { return _lblKARUTE2; }
+			set { _lblKARUTE2 = value; }
 		}
-		private NnsTextBox.NnsTextBox txtKARUTE1 { get; set; }
+		private NnsTextBox.NnsTextBox txtKARUTE1 { get { return _txtKARUTE1; } set { _txtKARUTE1 = value; } }
 
 		internal virtual Label lblKARUTE1
 		{
-			get;
-			set;
+			get { return _lblKARUTE1; }
+			set { _lblKARUTE1 = value; }
 		}
-		private NnsTextBox.NnsTextBox txt顧客名カルテ { get; set; }
+		private NnsTextBox.NnsTextBox txt顧客名カルテ { get { return _txt顧客名カルテ; } set { _txt顧客名カルテ = value; } }
 
 		internal virtual Label lbl顧客名カルテ
 		{
-			get;
-			set;
+			get { return _lbl顧客名カルテ; }
+			set { _lbl顧客名カルテ = value; }
 		}
 
 		//' * 機　能）カルテ情報Tabulation設定
@@ -518,6 +510,73 @@ namespace MT1001A
 				this.Close();
 				ProjectData.ClearProjectError();
 			}
+		}
+
+		//' * 機　能）定義XMLを項目Dataへ転送
+		//' * 回　数）１
+		//' * 戻り値）
+		//' *
+		//' * 備　考）ファイルに無い項目は Level 0 のまま
+		private void subXml_to_項目Data()
+		{
+			foreach (XmlData.Item item in this.mXml画面定義.項目)
+			{
+				mudt項目Data[item.No].mstrName = item.Name;
+				mudt項目Data[item.No].mintLevel = item.Level;
+				mudt項目Data[item.No].mintLine = item.Line;
+				mudt項目Data[item.No].mintPos1 = item.Pos1;
+				mudt項目Data[item.No].mintPos2 = item.Pos2;
+				mudt項目Data[item.No].mintIndex = item.Index;
+				mudt項目Data[item.No].mintTabStop = item.TabStop;
+			}
+		}
+
+		//' * 機　能）画面項目セット処理
+		//' * 回　数）１
+		//' * 戻り値）
+		//' *
+		//' * 備　考）
+		private void sub画面項目セット処理()
+		{
+			for (int intI = 0; intI <= mintMax_項目; intI++)
+			{
+				subカルテ_Tab_設定(intI);
+			}
+		}
+
+		private void mFrmMT1001_Load(object sender, EventArgs e)
+		{
+			ModMT1001A_Main.gobjKmf = this;
+			//' 端末Level・担当Level を INI から読込み
+			foreach (string strLine in File.ReadAllLines(ModMT1001A_Main.gstrAPL_PATH + "\\INI\\MT1001A.ini", Shift_JIS))
+			{
+				string[] strItem = strLine.Split('=');
+				if (strItem[0].Trim() == "端末Level")
+				{
+					ModMT1001A_Main.gintIni端末Level = Conversions.ToInteger(strItem[1]);
+				}
+				else if (strItem[0].Trim() == "担当Level")
+				{
+					ModMT1001A_Main.gintIni担当Level = Conversions.ToInteger(strItem[1]);
+				}
+			}
+			subXml_画面定義_Read();
+		}
+
+		private void FrmMt1001_Shown(object sender, EventArgs e)
+		{
+		}
+
+		private void FrmMt1001_KeyDown(object sender, KeyEventArgs e)
+		{
+		}
+
+		private void FrmMt1001_KeyUp(object sender, KeyEventArgs e)
+		{
+		}
+
+		private void mFrmMT1001_FormClosed(object sender, FormClosedEventArgs e)
+		{
 		}
 	}
 }

@@ -128,6 +128,8 @@ namespace MT1001A
 						this.txt顧客名カルテ.Top = mudt項目Data[intI].mintLine;
 						this.lbl顧客名カルテ.Left = mudt項目Data[intI].mintPos1;
 						this.txt顧客名カルテ.Left = mudt項目Data[intI].mintPos2;
+						this.txt顧客名カルテ.TabIndex = mudt項目Data[intI].mintIndex;
+						this.txt顧客名カルテ.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
 						ModMT1001A_Main.gobjKmf.mbln有効[60] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)

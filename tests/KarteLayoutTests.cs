@@ -20,7 +20,7 @@ namespace MT1001A.Tests
         public void Definition_ShowsKarteItemWithItsNamePlaceAndTab()
         {
             using (mFrmMT1001 form = Show(2, 2,
-                "<項目 No=\"60\" Name=\"顧客名\" Level=\"2\" Line=\"20\" Pos1=\"10\" Pos2=\"150\" Index=\"0\" TabStop=\"0\" />" +
+                "<項目 No=\"60\" Name=\"顧客名\" Level=\"2\" Line=\"20\" Pos1=\"10\" Pos2=\"150\" Index=\"5\" TabStop=\"0\" />" +
                 "<項目 No=\"61\" Name=\" 肌タイプ \" Level=\"2\" Line=\"100\" Pos1=\"30\" Pos2=\"200\" Index=\"7\" TabStop=\"0\" />"))
             {
                 Label lbl = Find<Label>(form, "lblKARUTE1");
@@ -36,7 +36,10 @@ namespace MT1001A.Tests
                 Assert.False(txt.TabStop);
                 Assert.True(form.mbln有効[ModMT1001A_Main.C_カルテ1]);
                 Assert.Equal("顧客名", Find<Label>(form, "lbl顧客名カルテ").Text);
-                Assert.True(Find<TextBox>(form, "txt顧客名カルテ").Visible);
+                TextBox txt顧客名 = Find<TextBox>(form, "txt顧客名カルテ");
+                Assert.True(txt顧客名.Visible);
+                Assert.Equal(5, txt顧客名.TabIndex);
+                Assert.False(txt顧客名.TabStop);
                 Assert.True(form.mbln有効[ModMT1001A_Main.C_顧客名カルテ]);
             }
         }

@@ -115,7 +115,7 @@ namespace MT1001A
 			{
 				this.lbl顧客名カルテ.Visible = false;
 				this.txt顧客名カルテ.Visible = false;
-				ModMT1001A_Main.gobjKmf.mbln有効[60] = false;
+				ModMT1001A_Main.gobjKmf.mbln有効[ModMT1001A_Main.C_顧客名カルテ] = false;
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
@@ -130,7 +130,7 @@ namespace MT1001A
 						this.txt顧客名カルテ.Left = mudt項目Data[intI].mintPos2;
 						this.txt顧客名カルテ.TabIndex = mudt項目Data[intI].mintIndex;
 						this.txt顧客名カルテ.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
-						ModMT1001A_Main.gobjKmf.mbln有効[60] = true;
+						ModMT1001A_Main.gobjKmf.mbln有効[ModMT1001A_Main.C_顧客名カルテ] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
 						{

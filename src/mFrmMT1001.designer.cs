@@ -129,7 +129,7 @@ namespace MT1001A
 						this.lbl顧客名カルテ.Left = mudt項目Data[intI].mintPos1;
 						this.txt顧客名カルテ.Left = mudt項目Data[intI].mintPos2;
 						this.txt顧客名カルテ.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txt顧客名カルテ.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txt顧客名カルテ.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[ModMT1001A_Main.C_顧客名カルテ] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -157,7 +157,7 @@ namespace MT1001A
 						this.lblKARUTE1.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE1.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE1.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE1.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE1.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[ModMT1001A_Main.C_カルテ1] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -185,7 +185,7 @@ namespace MT1001A
 						this.lblKARUTE2.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE2.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE2.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE2.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE2.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[ModMT1001A_Main.C_カルテ2] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -213,7 +213,7 @@ namespace MT1001A
 						this.lblKARUTE3.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE3.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE3.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE3.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE3.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -241,7 +241,7 @@ namespace MT1001A
 						this.lblKARUTE4.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE4.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE4.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE4.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE4.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -269,7 +269,7 @@ namespace MT1001A
 						this.lblKARUTE5.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE5.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE5.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE5.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE5.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -297,7 +297,7 @@ namespace MT1001A
 						this.lblKARUTE6.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE6.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE6.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE6.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE6.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -325,7 +325,7 @@ namespace MT1001A
 						this.lblKARUTE7.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE7.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE7.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE7.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE7.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -353,7 +353,7 @@ namespace MT1001A
 						this.lblKARUTE8.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE8.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE8.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE8.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE8.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -381,7 +381,7 @@ namespace MT1001A
 						this.lblKARUTE9.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE9.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE9.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE9.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE9.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -409,7 +409,7 @@ namespace MT1001A
 						this.lblKARUTE10.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE10.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE10.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE10.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE10.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -437,7 +437,7 @@ namespace MT1001A
 						this.lblKARUTE11.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE11.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE11.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE11.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE11.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -465,7 +465,7 @@ namespace MT1001A
 						this.lblKARUTE12.Left = mudt項目Data[intI].mintPos1;
 						this.txtKARUTE12.Left = mudt項目Data[intI].mintPos2;
 						this.txtKARUTE12.TabIndex = mudt項目Data[intI].mintIndex;
-						this.txtKARUTE12.TabStop = (mudt項目Data[intI].mintTabStop != 0) ? true : false;
+						this.txtKARUTE12.TabStop = mudt項目Data[intI].mintTabStop != 0;
 						ModMT1001A_Main.gobjKmf.mbln有効[intI] = true;
 						mbln有効[intI] = true;
 						if (mudt項目Data[intI].mintIndex > this.mintLastFieldOfKARUTE)
@@ -493,7 +493,7 @@ namespace MT1001A
 			StreamReader sr = new StreamReader(mstrXml画面定義_File, Shift_JIS);
 			try
 			{
-				this.mXml画面定義 = ((XmlData)serializer.Deserialize(sr)); //' Read XML
+				this.mXml画面定義 = (XmlData)serializer.Deserialize(sr); //' Read XML
 				sr.Close();
 
 				subXml_to_項目Data();

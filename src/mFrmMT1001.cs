@@ -1,4 +1,3 @@
-#pragma warning disable 108
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -499,18 +499,15 @@ namespace MT1001A
 				subXml_to_項目Data();
 				this.sub画面項目セット処理();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				//' Error処理
-				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				if (ModMT1001A_Main.gobjCommDB.FncGET_MSG(90, 90))
 				{
 					Interaction.MsgBox(ModMT1001A_Main.gobjCommDB.mstrMsg_1, MsgBoxStyle.OkOnly, null);
 				}
 				sr.Close();
 				this.Close();
-				ProjectData.ClearProjectError();
 			}
 		}
 

@@ -119,7 +119,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lbl顧客名カルテ.Visible = true;
 						this.txt顧客名カルテ.Visible = true;
@@ -147,7 +147,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE1.Visible = true;
 						this.txtKARUTE1.Visible = true;
@@ -175,7 +175,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE2.Visible = true;
 						this.txtKARUTE2.Visible = true;
@@ -203,7 +203,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE3.Visible = true;
 						this.txtKARUTE3.Visible = true;
@@ -231,7 +231,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE4.Visible = true;
 						this.txtKARUTE4.Visible = true;
@@ -259,7 +259,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE5.Visible = true;
 						this.txtKARUTE5.Visible = true;
@@ -287,7 +287,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE6.Visible = true;
 						this.txtKARUTE6.Visible = true;
@@ -315,7 +315,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE7.Visible = true;
 						this.txtKARUTE7.Visible = true;
@@ -343,7 +343,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE8.Visible = true;
 						this.txtKARUTE8.Visible = true;
@@ -371,7 +371,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE9.Visible = true;
 						this.txtKARUTE9.Visible = true;
@@ -399,7 +399,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE10.Visible = true;
 						this.txtKARUTE10.Visible = true;
@@ -427,7 +427,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE11.Visible = true;
 						this.txtKARUTE11.Visible = true;
@@ -455,7 +455,7 @@ namespace MT1001A
 				mbln有効[intI] = false;
 				if (mudt項目Data[intI].mintLevel > 0)
 				{
-					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level | mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
+					if (mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni端末Level || mudt項目Data[intI].mintLevel >= ModMT1001A_Main.gintIni担当Level)
 					{
 						this.lblKARUTE12.Visible = true;
 						this.txtKARUTE12.Visible = true;
